@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using Guna.UI2.WinForms;
 
 namespace ZALLENEX {

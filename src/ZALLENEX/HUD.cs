@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Guna.UI2.WinForms;
 
 namespace ZALLENEX {
     public partial class HUD: Form {
